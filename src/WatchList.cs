@@ -61,7 +61,7 @@ namespace ZalleDor
 
                         // A line with fewer than two fields throws here, ending the load with a
                         // message box and keeping the records read so far.
-                        List<string> Data = new List<string>(StringFunctions.ParseCommaDelimitedData(linein));
+                        List<string> Data = StringFunctions.ParseCommaDelimitedData(linein);
                         Details.Call = Data[0];
                         Details.Description = Data[1];
 
