@@ -99,9 +99,9 @@ namespace ZalleDor
             try
             {
                 // Same match as SearchWatchList, but any exception is turned into false.
-                VariablesWatchListRecords watchlist = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+                VariablesWatchListRecords Details = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
-                if (watchlist != null)
+                if (Details != null)
                 {
                         return true;
                 }
